@@ -195,7 +195,6 @@ namespace TickTackToe
         {
             player = true; // reseting the player seat
             totalTurns = 0; // reseting the total turns 
-            totalTurns = 0; // reseting the total turns 
             playerOneWins = 0; // reseting the player win valume 
             playerTwoWins = 0; // reseting the player win valume 
             drawGames = 0; // reseting the draw valume
